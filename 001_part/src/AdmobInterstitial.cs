@@ -1,0 +1,49 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class AdmobInterstitial : MonoBehaviour
+{
+	public bool bol_;
+
+	[NonSerialized]
+	public static string InterUnit_Id = "ca-app-pub-0000000000000000/0000000000";
+
+	[NonSerialized]
+	private static AdmobInterstitial s_Controller;
+
+	[NonSerialized]
+	private static AndroidJavaObject jo;
+
+	[NonSerialized]
+	private static int iTime;
+
+	public AdmobInterstitial() : base()
+	{
+		this.bol_ = true;
+	}
+
+	public virtual void Awake()
+	{
+		s_Controller = this;
+		// Runs once per component at startup; a second instance replaces the shared Java object
+		// and starts another load.
+		jo = new AndroidJavaObject("com.example.googleplayplugin.playads", new object[0]);
+		jo.Call("playintads", new object[]
+		{
+			InterUnit_Id
+		});
+	}
+
+	public virtual void Update()
+	{
+		// Polled every frame through JNI.
+		if (jo.Call<bool>("isInterstitialLoaded", new object[0]) && this.bol_)
+		{
+			// Cleared before display so the ad shows at most once per instance, even though
+			// isInterstitialLoaded may stay true.
+			this.bol_ = false;
+			jo.Call("displayInterstitial", new object[0]);
+		}
+	}
+}

@@ -51,9 +51,10 @@ namespace com.example.googleplayplugin
 {
 	public class playads
 	{
+		public static int polls;
 		bool loaded;
 		public void playintads(string unitId) { Console.WriteLine("AdMob: load interstitial " + unitId); loaded = true; }
-		public bool isInterstitialLoaded() => loaded;
+		public bool isInterstitialLoaded() { polls++; return loaded; }
 		public void displayInterstitial() => Console.WriteLine("AdMob: show interstitial");
 	}
 }

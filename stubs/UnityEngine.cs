@@ -24,6 +24,8 @@ namespace UnityEngine
 			return copy;
 		}
 
+		public static void Destroy(Object obj) { if (obj is GameObject gameObject) live.RemoveAll(gameObject.scripts.Contains); }
+
 		// One frame: Update to every live script.
 		public static void Frame() { foreach (MonoBehaviour script in live.ToArray()) Send(script, "Update"); }
 

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using com.example.googleplayplugin;
 using UnityEngine.Advertisements;
 using Xunit;
 
@@ -35,6 +36,17 @@ public class ButtonTests
 
 	[Fact]
 	public void EachAdmobInterstitialShowsOnce() => Assert.Equal(3, Run("showadmobInt", "showadmobInt").Split("AdMob: show interstitial").Length);
+
+	// Counts the interstitials left polling, by one more frame.
+	static int Polling() { int polls = playads.polls; UnityEngine.Object.Frame(); return playads.polls - polls; }
+
+	[Fact]
+	public void EachAdmobInterstitialPressReplacesTheLastOne()
+	{
+		int polling = Polling();
+		Run("showadmobInt", "showadmobInt");
+		Assert.Equal(polling + 1, Polling());
+	}
 
 	[Fact]
 	public void AdmobBannerIsCreatedAndLoadedThenShownAndHidden() => Assert.EndsWith("create banner ca-app-pub-0000000000000000/1111111111 at Bottom\nAdMob: load banner\nAdMob: show banner\nAdMob: hide banner\n", Run("ShowADmobBanner", "HideAdmobBanner"));

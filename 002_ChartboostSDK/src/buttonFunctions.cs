@@ -3,6 +3,7 @@ using UnityEngine;
 public class buttonFunctions : MonoBehaviour {
 
 	public GameObject admobInt;
+	GameObject interstitial;
 	// Use this for initialization
 	void Start () {
 		// Each network is set up once when this object starts; StartApp is initialised before its
@@ -26,8 +27,9 @@ public class buttonFunctions : MonoBehaviour {
 
 	public void showadmobInt(){
 		print("interstitial");
-		// Every call spawns another copy of the prefab.
-		Instantiate(admobInt);
+		// Every call replaces the last copy of the prefab with a new one.
+		Destroy(interstitial);
+		interstitial = Instantiate(admobInt);
 
 
 	}

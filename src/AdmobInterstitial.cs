@@ -18,7 +18,7 @@ public class AdmobInterstitial : MonoBehaviour
 	[NonSerialized]
 	private static int iTime;
 
-	public AdmobInterstitial() : base()
+	public AdmobInterstitial()
 	{
 		this.bol_ = true;
 	}
@@ -28,22 +28,19 @@ public class AdmobInterstitial : MonoBehaviour
 		s_Controller = this;
 		// Runs once per component at startup; a second instance replaces the shared Java object
 		// and starts another load.
-		jo = new AndroidJavaObject("com.example.googleplayplugin.playads", new object[0]);
-		jo.Call("playintads", new object[]
-		{
-			InterUnit_Id
-		});
+		jo = new AndroidJavaObject("com.example.googleplayplugin.playads");
+		jo.Call("playintads", InterUnit_Id);
 	}
 
 	public virtual void Update()
 	{
 		// Polled every frame through JNI.
-		if (jo.Call<bool>("isInterstitialLoaded", new object[0]) && this.bol_)
+		if (jo.Call<bool>("isInterstitialLoaded") && this.bol_)
 		{
 			// Cleared before display so the ad shows at most once per instance, even though
 			// isInterstitialLoaded may stay true.
 			this.bol_ = false;
-			jo.Call("displayInterstitial", new object[0]);
+			jo.Call("displayInterstitial");
 		}
 	}
 }

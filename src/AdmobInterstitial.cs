@@ -1,21 +1,15 @@
-using System;
 using UnityEngine;
 
-[Serializable]
 public class AdmobInterstitial : MonoBehaviour
 {
 	public bool bol_;
 
-	[NonSerialized]
 	public static string InterUnit_Id = "ca-app-pub-0000000000000000/0000000000";
 
-	[NonSerialized]
 	private static AdmobInterstitial s_Controller;
 
-	[NonSerialized]
 	private static AndroidJavaObject jo;
 
-	[NonSerialized]
 	private static int iTime;
 
 	public AdmobInterstitial()
